@@ -1,0 +1,13 @@
+namespace CustomizableStrips.My
+{
+
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute(), global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "8.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal class MyApplication : Microsoft.VisualBasic.ApplicationServices.ApplicationBase
+    {
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public MyApplication()
+        {
+        }
+    }
+}
