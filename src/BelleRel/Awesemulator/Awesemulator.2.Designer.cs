@@ -248,7 +248,14 @@ namespace BelleRel.Awesemulator {
             [System.Diagnostics.DebuggerNonUserCode()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
+                EventHandler handler = new EventHandler(this.ExitToolStripMenuItem_Click);
+                if ((this._ExitToolStripMenuItem != null)) {
+                    this._ExitToolStripMenuItem.Click -= handler;
+                }
                 this._ExitToolStripMenuItem = value;
+                if ((this._ExitToolStripMenuItem != null)) {
+                    this._ExitToolStripMenuItem.Click += handler;
+                }
             }
         }
         

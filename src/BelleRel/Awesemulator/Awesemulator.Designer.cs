@@ -286,7 +286,6 @@ namespace BelleRel.Awesemulator {
             // 
             this.KeepOnTopToolStripMenuItem.Checked = global::BelleRel.Awesemulator.My.MySettings.Default.KeepOnTop;
             this.KeepOnTopToolStripMenuItem.CheckOnClick = true;
-            this.KeepOnTopToolStripMenuItem.CheckState = global::System.Windows.Forms.CheckState.Checked;
             this.KeepOnTopToolStripMenuItem.ForeColor = global::System.Drawing.Color.White;
             this.KeepOnTopToolStripMenuItem.Name = "KeepOnTopToolStripMenuItem";
             this.KeepOnTopToolStripMenuItem.Size = new global::System.Drawing.Size(198, 22);
@@ -296,7 +295,6 @@ namespace BelleRel.Awesemulator {
             // 
             this.AssumeLandscapeLeftToolStripMenuItem.Checked = global::BelleRel.Awesemulator.My.MySettings.Default.LandscapeLeft;
             this.AssumeLandscapeLeftToolStripMenuItem.CheckOnClick = true;
-            this.AssumeLandscapeLeftToolStripMenuItem.CheckState = global::System.Windows.Forms.CheckState.Checked;
             this.AssumeLandscapeLeftToolStripMenuItem.ForeColor = global::System.Drawing.Color.White;
             this.AssumeLandscapeLeftToolStripMenuItem.Name = "AssumeLandscapeLeftToolStripMenuItem";
             this.AssumeLandscapeLeftToolStripMenuItem.Size = new global::System.Drawing.Size(198, 22);

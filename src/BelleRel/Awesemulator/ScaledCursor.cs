@@ -51,6 +51,27 @@ namespace BelleRel.Awesemulator
             }
 
 
+        /// <summary>
+        /// Image, ImagePress where the cursor has a pressed image, and HotSpot, scaled by the
+        /// ratios.
+        /// </summary>
+        private void ScaleImages()
+            {
+            _Image = ScaleImage(_OriginalCursor.ImagePath, _wRatio, _hRatio);
+            if (_OriginalCursor.DetectPressedEvents)
+                _ImagePress = ScaleImage(_OriginalCursor.ImagePathPress, _wRatio, _hRatio);
+            _HotSpot = new Point((int)Math.Round(_OriginalCursor.HotSpot.X * _wRatio), (int)Math.Round(_OriginalCursor.HotSpot.Y * _hRatio));
+            }
+
+        /// <summary>
+        /// A new bitmap of the image file, its width and height multiplied by the ratios.
+        /// </summary>
+        internal static Bitmap ScaleImage(string path, double widthRatio, double heightRatio)
+            {
+            using (var original = new Bitmap(path))
+                return new Bitmap(original, (int)Math.Round(original.Width * widthRatio), (int)Math.Round(original.Height * heightRatio));
+            }
+
         public CursorInfo OriginalCursor
             {
             get

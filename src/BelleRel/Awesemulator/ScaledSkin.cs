@@ -25,6 +25,33 @@ namespace BelleRel.Awesemulator
         /// </summary>
         private bool _IsPortrait;
 
+        /// <summary>
+        /// Scales the skin to the emulator's window as it is now. Screen is the emulator's screen
+        /// within that window, for its orientation, corrected by the helper for FriendlyRatio().
+        /// </summary>
+        public ScaledSkin(Skin skin, Emulator emulator, System.IntPtr hWnd)
+            {
+            _OriginalSkin = skin;
+            var size = ScreenShot.WindowSize(hWnd);
+            // Ratios as ScaledCursor computes them: a wide window is measured against the
+            // emulator's size turned on its side.
+            _IsPortrait = size.Height >= size.Width;
+            _hRatio = (double)size.Height / (_IsPortrait ? emulator.Size.Height : emulator.Size.Width);
+            _wRatio = (double)size.Width / (_IsPortrait ? emulator.Size.Width : emulator.Size.Height);
+            Rectangle screen = _IsPortrait ? emulator.ScreenPortrait : emulator.ScreenLandscape(My.MySettings.Default.LandscapeLeft);
+            ScaledLayoutHelper helper;
+            if (!skin.Helpers.TryGetValue(FriendlyRatio(), out helper) && !emulator.Helpers.TryGetValue(FriendlyRatio(), out helper))
+                helper = new ScaledLayoutHelper();
+            _screen = new Rectangle(
+                (int)System.Math.Round(screen.X * _wRatio + helper.OffsetX),
+                (int)System.Math.Round(screen.Y * _hRatio + helper.OffsetY),
+                (int)System.Math.Round(screen.Width * _wRatio + helper.OffsetWidth),
+                (int)System.Math.Round(screen.Height * _hRatio + helper.OffsetHeight));
+            _ScreenOrigin = new Point((int)System.Math.Round(skin.ScreenOrigin.X * _wRatio), (int)System.Math.Round(skin.ScreenOrigin.Y * _hRatio));
+            if (!skin.IsDummySkin)
+                _Image = ScaledCursor.ScaleImage(skin.ImagePath, _wRatio, _hRatio);
+            }
+
         public Skin OriginalSkin
             {
             get
