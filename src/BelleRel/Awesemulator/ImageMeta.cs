@@ -41,8 +41,8 @@ namespace BelleRel.Awesemulator
                     pis[0].Id = iId;
                     pis[0].Type = 2;  //2==string
                     // Characters outside ASCII are written as '?'.
-                    pis[0].Value = ascii.GetBytes(sValue);
-                    // Len counts one byte past the text, e.g. "abc" gives Len 4, and checked
+                    pis[0].Value = ascii.GetBytes(sValue + "\0");
+                    // Len counts the text and its closing null, e.g. "abc" gives Len 4, and checked
                     // throws OverflowException rather than wrap for a text of int.MaxValue
                     // characters.
                     pis[0].Len = checked(sValue.Length + 1);
