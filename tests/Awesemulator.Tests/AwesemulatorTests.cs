@@ -250,16 +250,18 @@ namespace Awesemulator.Tests
             using (var saved = Image.FromFile(path))
                 Assert.Equal(ImageFormat.Jpeg.Guid, saved.RawFormat.Guid);
             Assert.Equal(8, Settings.Default.ScreenshotCounter);
+            Assert.Equal(8, _Form.nudCounter.Value);
             Assert.Equal(path, _Form.lblStatus.Text);
         }
 
         [Fact]
         public void ScreenshotPanel_ResetsTheCounterInsertsThePlaceholderAndKeepsTheChoices()
         {
-            Start();
             Settings.Default.ScreenshotCounter = 5;
+            Start();
             _Form.btnCounterReset.PerformClick();
             Assert.Equal(0, Settings.Default.ScreenshotCounter);
+            Assert.Equal(0, _Form.nudCounter.Value);
 
             _Form.txtScreenshotFilename.Text = "ab";
             _Form.txtScreenshotFilename.SelectionStart = 1;

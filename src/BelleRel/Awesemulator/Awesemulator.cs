@@ -287,8 +287,10 @@ namespace BelleRel.Awesemulator
 
         private void Awesemulator_Load(object sender, EventArgs e)
         {
+            // Values set in code go through the bound controls, whose bindings store them in
+            // My.Settings.
             if (string.IsNullOrEmpty(My.MySettings.Default.SaveDirectory))
-                My.MySettings.Default.SaveDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyPictures);
+                this.txtScreenshotDirectory.Text = Environment.GetFolderPath(Environment.SpecialFolder.MyPictures);
             this.cbFormat.DisplayMember = "FormatDescription";
             FillList(this.cbFormat, ImageCodecInfo.GetImageEncoders(), My.MySettings.Default.ScreenshotFormat);
             // A Scaling without factors takes the cursor's size from the emulator's window.
@@ -469,13 +471,13 @@ namespace BelleRel.Awesemulator
             string extension = codec.FilenameExtension.Split(';')[0].TrimStart('*').ToLowerInvariant();
             string path = System.IO.Path.Combine(settings.SaveDirectory, settings.FileName.Replace(COUNTER_PLACEHOLDER, settings.ScreenshotCounter.ToString()) + extension);
             image.Save(path, new ImageFormat(codec.FormatID));
-            settings.ScreenshotCounter += 1;
+            this.nudCounter.Value += 1;
             this.lblStatus.Text = path;
         }
 
         private void ResetCounter(object sender, EventArgs e)
         {
-            My.MySettings.Default.ScreenshotCounter = 0;
+            this.nudCounter.Value = 0;
         }
 
         private void OpenDirectory_Click(object sender, EventArgs e)
@@ -487,7 +489,7 @@ namespace BelleRel.Awesemulator
         {
             this.FolderBrowserDialog.SelectedPath = My.MySettings.Default.SaveDirectory;
             if (this.FolderBrowserDialog.ShowDialog(this) == DialogResult.OK)
-                My.MySettings.Default.SaveDirectory = this.FolderBrowserDialog.SelectedPath;
+                this.txtScreenshotDirectory.Text = this.FolderBrowserDialog.SelectedPath;
         }
 
         private void btnInsertPlaceholder_Click(object sender, EventArgs e)
