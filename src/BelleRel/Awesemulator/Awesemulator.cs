@@ -542,8 +542,8 @@ namespace BelleRel.Awesemulator
                 {
                     // The skin's screen lies on the emulator's screen, and shows the emulator through.
                     var scaled = new ScaledSkin(skin, this.Config.Emulator, hWnd);
-                    this._SkinOverlay.ShowImage(scaled.Image, new Rectangle(scaled.ScreenOrigin, scaled.Screen.Size));
                     this._SkinOverlay.Location = ScreenShot.WindowRectangle(hWnd).Location + (Size)scaled.Screen.Location - (Size)scaled.ScreenOrigin;
+                    this._SkinOverlay.ShowImage(scaled.Image, new Rectangle(scaled.ScreenOrigin, scaled.Screen.Size));
                 }
                 var cursor = (CursorInfo)this.cbOverlayCursor.SelectedItem;
                 var scaling = (Scaling)this.cbOverlayCursorScale.SelectedItem;
@@ -591,12 +591,12 @@ namespace BelleRel.Awesemulator
             Bitmap image = this._OverlayCursor.Image;
             if (this._OverlayCursor.OriginalCursor.DetectPressedEvents && Control.MouseButtons == MouseButtons.Left)
                 image = this._OverlayCursor.ImagePress;
+            this._CursorOverlay.Location = System.Windows.Forms.Cursor.Position - (Size)this._OverlayCursor.HotSpot;
             if (image != this._CursorImage)
             {
                 this._CursorImage = image;
                 this._CursorOverlay.ShowImage(image, Rectangle.Empty);
             }
-            this._CursorOverlay.Location = System.Windows.Forms.Cursor.Position - (Size)this._OverlayCursor.HotSpot;
         }
 
         /// <summary>
