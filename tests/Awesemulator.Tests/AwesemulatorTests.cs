@@ -127,15 +127,27 @@ namespace Awesemulator.Tests
         [Fact]
         public void Configuration_ReadsTheEmulatorAndTheHelpers()
         {
-            Start();
+            string emulatorFile = Path.Combine(_Folder, "Configuration", "Emulator.xml");
+            File.WriteAllText(emulatorFile, File.ReadAllText(emulatorFile).Replace("OffsetX=\"0\"", "OffsetX=\"0.5\""));
+            File.WriteAllText(SkinsFile, File.ReadAllText(SkinsFile).Replace("<Helper Ratio=\"50\" OffsetX=\"0\"", "<!-- helper --><Helper Ratio=\"50\" OffsetX=\"0.25\""));
+            var culture = System.Globalization.CultureInfo.CurrentCulture;
+            System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                Assert.Empty(Start());
+            }
+            finally
+            {
+                System.Globalization.CultureInfo.CurrentCulture = culture;
+            }
             Emulator emulator = _Form.Config.Emulator;
 
             Assert.Equal("XDE", emulator.ProcessName);
             Assert.Equal(new Size(536, 1010), emulator.Size);
             Assert.Equal(new Rectangle(90, 28, 800, 480), emulator.ScreenLandscape(true));
             Assert.Equal(new Rectangle(120, 28, 800, 480), emulator.ScreenLandscape(false));
-            Assert.True(emulator.Helpers.ContainsKey(50));
-            Assert.True(_Form.Config.Skins.Single(s => s.Name == "Bezel").Helpers.ContainsKey(50));
+            Assert.Equal(0.5, emulator.Helpers[50].OffsetX);
+            Assert.Equal(0.25, _Form.Config.Skins.Single(s => s.Name == "Bezel").Helpers[50].OffsetX);
         }
 
         [Fact]

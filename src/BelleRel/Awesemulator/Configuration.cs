@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Drawing;
+using System.Globalization;
 using Skin = BelleRel.Awesemulator.Skin;
 
 namespace BelleRel.Awesemulator
@@ -105,10 +106,9 @@ namespace BelleRel.Awesemulator
             var helpers = settings.SelectNodes("Emulator/Helper");
             if (helpers != null && helpers.Count > 0)
             {
-                // double.Parse follows the current culture's decimal separator, so these values
-                // are read differently depending on the machine's culture.
+                // The offsets are xs:double, written with a dot whatever the machine's culture.
                 foreach (System.Xml.XmlNode helper in helpers)
-                    Config.Emulator.Helpers.Add(int.Parse(helper.Attributes["Ratio"].Value), new ScaledLayoutHelper(double.Parse(helper.Attributes["OffsetX"].Value), double.Parse(helper.Attributes["OffsetY"].Value), double.Parse(helper.Attributes["OffsetWidth"].Value), double.Parse(helper.Attributes["OffsetHeight"].Value)));
+                    Config.Emulator.Helpers.Add(int.Parse(helper.Attributes["Ratio"].Value), new ScaledLayoutHelper(double.Parse(helper.Attributes["OffsetX"].Value, CultureInfo.InvariantCulture), double.Parse(helper.Attributes["OffsetY"].Value, CultureInfo.InvariantCulture), double.Parse(helper.Attributes["OffsetWidth"].Value, CultureInfo.InvariantCulture), double.Parse(helper.Attributes["OffsetHeight"].Value, CultureInfo.InvariantCulture)));
             }
         }
 
@@ -141,9 +141,10 @@ namespace BelleRel.Awesemulator
                         // value enables neither.
                         skin.UseForScreenshot = (Operators.CompareString(Use, "All", false) == 0 || Operators.CompareString(Use, "Screenshot", false) == 0);
                         skin.UseForOverlay = (Operators.CompareString(Use, "All", false) == 0 || Operators.CompareString(Use, "Overlay", false) == 0);
-                        // Every child node of a Skin is read as a helper keyed by its Ratio.
-                        foreach (System.Xml.XmlNode node in skinNode.ChildNodes)
-                            skin.Helpers.Add(int.Parse(node.Attributes["Ratio"].Value), new ScaledLayoutHelper(double.Parse(node.Attributes["OffsetX"].Value), double.Parse(node.Attributes["OffsetY"].Value), double.Parse(node.Attributes["OffsetWidth"].Value), double.Parse(node.Attributes["OffsetHeight"].Value)));
+                        // Every child element of a Skin is read as a helper keyed by its Ratio;
+                        // comments are passed over.
+                        foreach (System.Xml.XmlNode node in skinNode.SelectNodes("*"))
+                            skin.Helpers.Add(int.Parse(node.Attributes["Ratio"].Value), new ScaledLayoutHelper(double.Parse(node.Attributes["OffsetX"].Value, CultureInfo.InvariantCulture), double.Parse(node.Attributes["OffsetY"].Value, CultureInfo.InvariantCulture), double.Parse(node.Attributes["OffsetWidth"].Value, CultureInfo.InvariantCulture), double.Parse(node.Attributes["OffsetHeight"].Value, CultureInfo.InvariantCulture)));
                         Config.Skins.Add(skin);
                     }
                 }

@@ -32,6 +32,12 @@ namespace BelleRel.Awesemulator
         [DllImport("user32.dll")]
         static extern bool SetSystemCursor(IntPtr hCursor, int id);
 
+        [DllImport("user32.dll")]
+        static extern bool DestroyIcon(IntPtr hIcon);
+
+        [DllImport("gdi32.dll")]
+        static extern bool DeleteObject(IntPtr hObject);
+
         /// <summary>
         /// These ids are for LoadCursor. OCR_SYSTEM_CURSORS below uses the same numbers to name the
         /// system pointer slot that SetCursor replaces.
@@ -195,9 +201,11 @@ namespace BelleRel.Awesemulator
 
 
             IconInfo info = new IconInfo();
-            // This fills in the mask and colour bitmaps of the icon from GetHicon. Only the
-            // hotspot and type are changed before a new handle is built from them.
+            // This fills in copies of the mask and colour bitmaps of the icon from GetHicon, so
+            // that icon is destroyed here. Only the hotspot and type are changed before a new
+            // handle is built from them.
             GetIconInfo(ptr, ref info);
+            DestroyIcon(ptr);
 
             // The hotspot is in pixels from the image's top-left corner. For example, (0,0) makes
             // the top-left pixel the click point.
@@ -208,6 +216,9 @@ namespace BelleRel.Awesemulator
             info.fIcon = false;
 
             ptr = CreateIconIndirect(ref info);
+            // The cursor holds copies of its own, so the bitmaps from GetIconInfo are deleted.
+            DeleteObject(info.hbmMask);
+            DeleteObject(info.hbmColor);
             return new System.Windows.Forms.Cursor(ptr);
 
         }

@@ -66,13 +66,15 @@ namespace BelleRel.Awesemulator
             try
             {
 
+                // The Bitmap reads from its stream for as long as it lives, so the stream stays
+                // open and is closed only when no Bitmap could be made of it.
                 Bitmap tmpBitmap = new Bitmap(mStream);
-                mStream.Close();
                 return tmpBitmap;
             }
-            finally
+            catch
             {
                 if (mStream != null) { mStream.Dispose(); }
+                throw;
             }
         }
     }

@@ -149,10 +149,10 @@ namespace BelleRel.Awesemulator
             RECT r = default;
             GetWindowRect(Hwnd.ToInt32(), ref r);
             var Size = new System.Drawing.Size(RectWidth(r), RectHeight(r));
-            var WinOrigin = new System.Drawing.Point(r.Left, r.Top);
+            // The desktop bitmap starts at the top-left corner of all screens together, which lies
+            // left of or above the screen origin when a screen does.
+            var WinOrigin = new System.Drawing.Point(r.Left - SystemInformation.VirtualScreen.X, r.Top - SystemInformation.VirtualScreen.Y);
             System.Drawing.Bitmap screenBMP = null;
-            // Window screen coordinates index the desktop bitmap directly, so that bitmap's origin
-            // has to line up with the screen origin.
             if (Screen.AllScreens.Count() > 1)
                 screenBMP = GetAllScreens();
             else
@@ -160,13 +160,14 @@ namespace BelleRel.Awesemulator
             // A default Portion means the whole window, from its own top-left corner.
             if (Portion == default)
                 Portion = new System.Drawing.Rectangle(0, 0, Size.Width, Size.Height);
-            // A window at (200,100) with Portion (10,20,300,400) is read from desktop pixels
-            // (210,120) to (510,520).
+            // On one screen, a window at (200,100) with Portion (10,20,300,400) is read from
+            // desktop pixels (210,120) to (510,520).
             var srcRectangle = new System.Drawing.Rectangle(WinOrigin.X + Portion.X, WinOrigin.Y + Portion.Y, Portion.Width, Portion.Height);
             var dstRectangle = new System.Drawing.Rectangle(0, 0, Portion.Width, Portion.Height);
             var retBMP = new System.Drawing.Bitmap(Portion.Width, Portion.Height);
             using (var gRet = System.Drawing.Graphics.FromImage(retBMP))
                 gRet.DrawImage(screenBMP, dstRectangle, srcRectangle, System.Drawing.GraphicsUnit.Pixel);
+            screenBMP.Dispose();
             return retBMP;
         }
 
@@ -194,19 +195,13 @@ namespace BelleRel.Awesemulator
         }
 
         /// <summary>
-        /// Screens are placed left to right in enumeration order; width is the sum and height the
-        /// tallest, so 1920x1080 beside 1280x1024 gives 3200x1080.
+        /// Screens are placed where they stand, from the top-left corner of all screens together,
+        /// so 1280x1024 left of a 1920x1080 primary gives 3200x1080 with the primary at x 1280.
         /// </summary>
         public static System.Drawing.Bitmap GetAllScreens()
         {
-            var width = 0;
-            var height = 0;
-            foreach (Screen screen in Screen.AllScreens)
-            {
-                width += screen.Bounds.Width;
-                if (screen.Bounds.Height > height)
-                    height = screen.Bounds.Height;
-            }
+            var width = SystemInformation.VirtualScreen.Width;
+            var height = SystemInformation.VirtualScreen.Height;
             var bitmap = new System.Drawing.Bitmap(width, height, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
             using (var g = System.Drawing.Graphics.FromImage(bitmap))
             {
@@ -217,10 +212,10 @@ namespace BelleRel.Awesemulator
                     using (var screenBmp = new System.Drawing.Bitmap(screen.Bounds.Width, screen.Bounds.Height))
                     {
                         using (var screenGraphics = System.Drawing.Graphics.FromImage(screenBmp))
-                            screenGraphics.CopyFromScreen(dest, new System.Drawing.Point(0, 0), size);
+                            screenGraphics.CopyFromScreen(screen.Bounds.Location, new System.Drawing.Point(0, 0), size);
+                        dest = new System.Drawing.Point(screen.Bounds.X - SystemInformation.VirtualScreen.X, screen.Bounds.Y - SystemInformation.VirtualScreen.Y);
                         g.DrawImage(screenBmp, dest);
                     }
-                    dest.X += screen.Bounds.Width;
                 }
             }
             return bitmap;
@@ -261,6 +256,7 @@ namespace BelleRel.Awesemulator
                     }
                     dictBitmaps.Add(newKey, CreateBitmap(process.MainWindowHandle.ToInt32(), width, height));
                 }
+                process.Dispose();
             }
 
             var totalHeight = 0;
@@ -282,10 +278,12 @@ namespace BelleRel.Awesemulator
                 foreach (var kvp in dictBitmaps)
                 {
                     // The label sits 5 pixels down inside its 24 pixel band.
-                    g.DrawString(kvp.Key, new System.Drawing.Font("Arial", 12), System.Drawing.Brushes.Black, 0, dest.Y + 5);
+                    using (var font = new System.Drawing.Font("Arial", 12))
+                        g.DrawString(kvp.Key, font, System.Drawing.Brushes.Black, 0, dest.Y + 5);
                     dest.Y += 24;
                     g.DrawImage(kvp.Value, dest);
                     dest.Y += kvp.Value.Height;
+                    kvp.Value.Dispose();
                 }
             }
             return bitmap;

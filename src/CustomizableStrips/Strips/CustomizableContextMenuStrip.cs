@@ -71,7 +71,6 @@ namespace CustomizableStrips.Strips
         {
             // Going through the property detaches the handlers from the disposed appearance.
             this.Appearance = null;
-            OnAppearanceControlChanged(System.EventArgs.Empty);
         }
 
         private void AppearanceControl_AppearanceChanged(object sender, System.EventArgs e)
