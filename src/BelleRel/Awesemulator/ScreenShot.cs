@@ -200,12 +200,12 @@ namespace BelleRel.Awesemulator
         /// </summary>
         public static System.Drawing.Bitmap GetAllScreens()
         {
-            var width = SystemInformation.VirtualScreen.Width;
-            var height = SystemInformation.VirtualScreen.Height;
+            var virtualScreen = SystemInformation.VirtualScreen;
+            var width = virtualScreen.Width;
+            var height = virtualScreen.Height;
             var bitmap = new System.Drawing.Bitmap(width, height, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
             using (var g = System.Drawing.Graphics.FromImage(bitmap))
             {
-                var dest = new System.Drawing.Point(0, 0);
                 foreach (Screen screen in Screen.AllScreens)
                 {
                     var size = new System.Drawing.Size(screen.Bounds.Width, screen.Bounds.Height);
@@ -213,7 +213,7 @@ namespace BelleRel.Awesemulator
                     {
                         using (var screenGraphics = System.Drawing.Graphics.FromImage(screenBmp))
                             screenGraphics.CopyFromScreen(screen.Bounds.Location, new System.Drawing.Point(0, 0), size);
-                        dest = new System.Drawing.Point(screen.Bounds.X - SystemInformation.VirtualScreen.X, screen.Bounds.Y - SystemInformation.VirtualScreen.Y);
+                        var dest = new System.Drawing.Point(screen.Bounds.X - virtualScreen.X, screen.Bounds.Y - virtualScreen.Y);
                         g.DrawImage(screenBmp, dest);
                     }
                 }
