@@ -127,16 +127,14 @@ namespace BelleRel.Awesemulator
         {
             RECT r = default;
             GetWindowRect(Hwnd.ToInt32(), ref r);
-            var rect = new System.Drawing.Rectangle(r.Left, r.Top, RectWidth(r), RectHeight(r));
-            return rect;
+            return new System.Drawing.Rectangle(r.Left, r.Top, RectWidth(r), RectHeight(r));
         }
 
         public static System.Drawing.Size WindowSize(System.IntPtr Hwnd)
         {
             RECT r = default;
             GetWindowRect(Hwnd.ToInt32(), ref r);
-            var Size = new System.Drawing.Size(RectWidth(r), RectHeight(r));
-            return Size;
+            return new System.Drawing.Size(RectWidth(r), RectHeight(r));
         }
 
         /// <summary>
@@ -181,14 +179,14 @@ namespace BelleRel.Awesemulator
             {
                 // A null window handle gives a DC for the whole screen, which must be handed back
                 // with ReleaseDC.
-                System.IntPtr sHWND = GetDC(default);
-                int sDC = sHWND.ToInt32();
-                System.IntPtr dHWND = gBmp.GetHdc();
-                int dDC = dHWND.ToInt32();
+                System.IntPtr sHDC = GetDC(default);
+                int sDC = sHDC.ToInt32();
+                System.IntPtr dHDC = gBmp.GetHdc();
+                int dDC = dHDC.ToInt32();
                 BitBlt(dDC, 0, 0, System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width, System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height, sDC, 0, 0, SRCCOPY);
                 // The bitmap's DC is released before the Graphics is disposed, and the screen DC
                 // is released after the copy.
-                gBmp.ReleaseHdc(dHWND);
+                gBmp.ReleaseHdc(dHDC);
                 ReleaseDC(0, sDC);
             }
             return retBitmap;
@@ -201,18 +199,15 @@ namespace BelleRel.Awesemulator
         public static System.Drawing.Bitmap GetAllScreens()
         {
             var virtualScreen = SystemInformation.VirtualScreen;
-            var width = virtualScreen.Width;
-            var height = virtualScreen.Height;
-            var bitmap = new System.Drawing.Bitmap(width, height, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
+            var bitmap = new System.Drawing.Bitmap(virtualScreen.Width, virtualScreen.Height, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
             using (var g = System.Drawing.Graphics.FromImage(bitmap))
             {
                 foreach (Screen screen in Screen.AllScreens)
                 {
-                    var size = new System.Drawing.Size(screen.Bounds.Width, screen.Bounds.Height);
                     using (var screenBmp = new System.Drawing.Bitmap(screen.Bounds.Width, screen.Bounds.Height))
                     {
                         using (var screenGraphics = System.Drawing.Graphics.FromImage(screenBmp))
-                            screenGraphics.CopyFromScreen(screen.Bounds.Location, new System.Drawing.Point(0, 0), size);
+                            screenGraphics.CopyFromScreen(screen.Bounds.Location, new System.Drawing.Point(0, 0), screen.Bounds.Size);
                         var dest = new System.Drawing.Point(screen.Bounds.X - virtualScreen.X, screen.Bounds.Y - virtualScreen.Y);
                         g.DrawImage(screenBmp, dest);
                     }
@@ -298,12 +293,12 @@ namespace BelleRel.Awesemulator
             var retBitmap = new System.Drawing.Bitmap(SrcWidth, SrcHeight);
             using (var gBmp = System.Drawing.Graphics.FromImage(retBitmap))
             {
-                System.IntPtr dHWND = gBmp.GetHdc();
+                System.IntPtr dHDC = gBmp.GetHdc();
                 // Processing any pending paint first lets PrintWindow copy the window's current
                 // content.
                 UpdateWindow((System.IntPtr)hWnd);
-                PrintWindow((System.IntPtr)hWnd, dHWND, 0);
-                gBmp.ReleaseHdc(dHWND);
+                PrintWindow((System.IntPtr)hWnd, dHDC, 0);
+                gBmp.ReleaseHdc(dHDC);
             }
             return retBitmap;
         }
