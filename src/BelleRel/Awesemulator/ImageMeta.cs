@@ -68,8 +68,7 @@ namespace BelleRel.Awesemulator
 
                 // The Bitmap reads from its stream for as long as it lives, so the stream stays
                 // open and is closed only when no Bitmap could be made of it.
-                Bitmap tmpBitmap = new Bitmap(mStream);
-                return tmpBitmap;
+                return new Bitmap(mStream);
             }
             catch
             {

@@ -26,10 +26,6 @@ namespace BelleRel.Awesemulator
         /// </summary>
         public ScaledLayoutHelper(double x, double y, double w, double h)
         {
-            this._offsetX = 0;
-            this._offsetY = 0;
-            this._offsetWidth = 0;
-            this._offsetHeight = 0;
             _offsetX = x;
             _offsetY = y;
             _offsetWidth = w;
