@@ -6,7 +6,6 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Drawing;
 using System.Globalization;
-using Skin = BelleRel.Awesemulator.Skin;
 
 namespace BelleRel.Awesemulator
 {
@@ -16,16 +15,16 @@ namespace BelleRel.Awesemulator
         /// All paths here are relative to the current working directory.
         /// </summary>
         public const string CONFIGURATION_FOLDER = "Configuration";
-        private const string VALIDATIONLOG_PATH = @CONFIGURATION_FOLDER + @"/Validation/ValidationLog.txt";
+        private const string VALIDATIONLOG_PATH = CONFIGURATION_FOLDER + @"/Validation/ValidationLog.txt";
 
-        private const string EMULATOR_SETTINGSPATH = @CONFIGURATION_FOLDER + @"/Emulator.xml";
-        private const string EMULATOR_SCHEMAPATH = @CONFIGURATION_FOLDER + @"/Validation/Emulator.xsd";
+        private const string EMULATOR_SETTINGSPATH = CONFIGURATION_FOLDER + @"/Emulator.xml";
+        private const string EMULATOR_SCHEMAPATH = CONFIGURATION_FOLDER + @"/Validation/Emulator.xsd";
 
         private const string SKINS_SEARCHPATTERN = @"*.Skins.xml";
-        private const string SKINS_SCHEMAPATH = @CONFIGURATION_FOLDER + @"/Validation/Skins.xsd";
+        private const string SKINS_SCHEMAPATH = CONFIGURATION_FOLDER + @"/Validation/Skins.xsd";
 
         private const string CURSORS_SEARCHPATTERN = @"*.Cursors.xml";
-        private const string CURSORS_SCHEMAPATH = @CONFIGURATION_FOLDER + @"/Validation/Cursors.xsd";
+        private const string CURSORS_SCHEMAPATH = CONFIGURATION_FOLDER + @"/Validation/Cursors.xsd";
 
         private Configuration()
         {
